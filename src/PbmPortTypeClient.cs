@@ -1,4 +1,5 @@
 using System.ServiceModel;
+using PBMService;
 using VimService;
 
 /// <remarks/>

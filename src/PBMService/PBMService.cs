@@ -1,3 +1,5 @@
+using VimService;
+
 namespace PBMService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -68,5 +70,38 @@ namespace PBMService {
             this._this = _this;
             this.entities = entities;
         }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="PbmQuerySpaceStatsForStorageContainerResponse", WrapperNamespace="urn:pbm", IsWrapped=true)]
+    public partial class PbmQuerySpaceStatsForStorageContainerResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:pbm", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("returnval")]
+        public PbmDatastoreSpaceStatistics[] returnval;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="PbmQueryAssociatedEntitiesResponse", WrapperNamespace="urn:pbm", IsWrapped=true)]
+    public partial class PbmQueryAssociatedEntitiesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:pbm", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("returnval")]
+        public PbmQueryProfileResult[] returnval;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="PbmQueryReplicationGroupsResponse", WrapperNamespace="urn:pbm", IsWrapped=true)]
+    public partial class PbmQueryReplicationGroupsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:pbm", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("returnval")]
+        public PbmQueryReplicationGroupResult[] returnval;
     }
 }
