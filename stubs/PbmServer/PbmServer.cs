@@ -1,6 +1,8 @@
 // Stand-in for the storage-policy SOAP server (urn:pbm), which can't be had here: a small
 // in-memory server on loopback. It reads each SOAP 1.1 request with LINQ to XML on its own and
-// answers <Call>Response with returnval elements, or a SOAP fault. Not the real service.
+// answers <Call>Response with returnval elements, or a SOAP fault, computed from the inventory
+// file it starts with (inventory.xml beside the program, or the path given) and its own state.
+// Not the real service.
 using System.Net;
 using System.Xml.Linq;
 
@@ -12,18 +14,69 @@ public class PbmServer {
         Placement = "PlacementSolver", Replication = "ReplicationManager";
     readonly HttpListener listener = new();
     readonly Dictionary<string, (string reference, Func<XElement, object> answer)> calls = new();
+    readonly XElement inventory;
+    readonly Dictionary<string, Profile> profiles;
+
+    record Rule(string Namespace, string Id, string Value);
+
+    class Profile {
+        public string Id, Name, Description, Category, ResourceType;
+        public List<Rule> Rules;
+    }
 
     public static void Main(string[] args) {
         var url = args.Length > 0 ? args[0] : "http://127.0.0.1:8085/pbm/";
-        new PbmServer(url);
+        new PbmServer(url, args.Length > 1 ? args[1] : null);
         Console.WriteLine("PBM stand-in server listening on " + url);
         Thread.Sleep(Timeout.Infinite);
     }
 
-    public PbmServer(string url) {
+    public PbmServer(string url, string inventoryPath = null) {
+        inventory = XElement.Load(inventoryPath ?? Path.Combine(AppContext.BaseDirectory, "inventory.xml"));
+        profiles = inventory.Elements("profile").Select(ProfileOf).ToDictionary(p => p.Id);
         Answer(ServiceInstance, "PbmRetrieveServiceContent", _ => X("returnval",
             Ref("profileManager", "PbmProfileProfileManager", Profiles), Ref("complianceManager", "PbmComplianceManager", Compliance),
             Ref("placementSolver", "PbmPlacementSolver", Placement), Ref("replicationManager", "PbmReplicationManager", Replication)));
+
+        Answer(Profiles, "PbmCreate", call => {
+            var spec = call.Element(P + "createSpec");
+            var name = Str(spec, "name");
+            if (string.IsNullOrEmpty(name) || profiles.Values.Any(p => p.Name == name))
+                throw new Exception($"a profile needs a name that no other profile has: '{name}'");
+            var profile = new Profile { Id = Guid.NewGuid().ToString(), Name = name, Description = Str(spec, "description"),
+                Category = Str(spec, "category"), ResourceType = Str(spec.Element(P + "resourceType"), "resourceType"), Rules = WireRules(spec) };
+            profiles[profile.Id] = profile;
+            return Id("returnval", profile.Id);
+        });
+        Answer(Profiles, "PbmUpdate", call => {
+            var profile = Find(IdOf(call.Element(P + "profileId")));
+            var spec = call.Element(P + "updateSpec");
+            profile.Name = Str(spec, "name") ?? profile.Name;
+            profile.Description = Str(spec, "description") ?? profile.Description;
+            if (spec.Elements(P + "rules").Any()) profile.Rules = WireRules(spec);
+            return null;
+        });
+        Answer(Profiles, "PbmDelete", call => call.Elements(P + "profileId").Select(IdOf).Select(id =>
+            X("returnval", Id("profileId", id), profiles.Remove(id) ? null : X("reason", $"profile {id} is unknown"))));
+        Answer(Profiles, "PbmQueryProfile", call => {
+            var type = Str(call.Element(P + "resourceType"), "resourceType");
+            var category = Str(call, "profileCategory");
+            return profiles.Values.Where(p => p.ResourceType == type && (category == null || p.Category == category)).Select(p => Id("returnval", p.Id));
+        });
+        Answer(Profiles, "PbmRetrieveContent", call => call.Elements(P + "profileIds").Select(e => ProfileXml("returnval", Find(IdOf(e)))));
+
+        Answer(Profiles, "PbmFetchResourceType", call =>
+            Vendors(null).Select(v => (string)v.Attribute("resourceType")).Distinct().Select(t => X("returnval", X("resourceType", t))));
+        Answer(Profiles, "PbmFetchVendorInfo", call => Vendors(Str(call.Element(P + "resourceType"), "resourceType"))
+            .GroupBy(v => (string)v.Attribute("resourceType")).Select(g => X("returnval", X("resourceType", g.Key), g.Select(v => VendorXml("vendorInfo", v)))));
+        Answer(Profiles, "PbmFetchCapabilityMetadata", call => PerCategory("returnval",
+            Vendors(Str(call.Element(P + "resourceType"), "resourceType")).Where(v => Is(v, "uuid", Str(call, "vendorUuid")))));
+        Answer(Profiles, "PbmFetchCapabilitySchema", call => {
+            var lines = call.Elements(P + "lineOfService").Select(e => e.Value).ToList();
+            return Vendors(null).Where(v => Is(v, "uuid", Str(call, "vendorUuid")) && (lines.Count == 0 || lines.Contains((string)v.Attribute("lineOfService"))))
+                .Select(v => X("returnval", VendorXml("vendorInfo", v), Text("lineOfService", (string)v.Attribute("lineOfService")),
+                    PerCategory("capabilityMetadataPerCategory", new[] { v })));
+        });
         listener.Prefixes.Add(url);
         listener.Start();
         _ = Serve();
@@ -61,6 +114,37 @@ public class PbmServer {
         context.Response.Close();
     }
 
+    Profile Find(string id) => profiles.TryGetValue(id ?? "", out var profile) ? profile : throw new Exception($"profile {id} is unknown");
+
+    IEnumerable<XElement> Vendors(string resourceType) => inventory.Elements("vendor").Where(v => Is(v, "resourceType", resourceType));
+
+    // An attribute matches a value that is given; no value given matches every element.
+    static bool Is(XElement e, string attribute, string value) => value == null || (string)e.Attribute(attribute) == value;
+
+    static Profile ProfileOf(XElement p) => new() { Id = (string)p.Attribute("id"), Name = (string)p.Attribute("name"),
+        Description = (string)p.Attribute("description"), Category = (string)p.Attribute("category"),
+        ResourceType = (string)p.Attribute("resourceType"), Rules = p.Elements("rule").Select(RuleOf).ToList() };
+
+    static Rule RuleOf(XElement r) => new((string)r.Attribute("namespace"), (string)r.Attribute("id"), (string)r.Attribute("value"));
+
+    static List<Rule> WireRules(XElement spec) => spec.Elements(P + "rules").Select(r => new Rule(
+        Str(r.Element(P + "capability"), "namespace"), Str(r.Element(P + "capability"), "id"), Str(r, "value"))).ToList();
+
+    static XElement ProfileXml(string name, Profile p) => X(name, Id("profileId", p.Id), X("name", p.Name), Text("description", p.Description),
+        Text("category", p.Category), X("resourceType", X("resourceType", p.ResourceType)),
+        p.Rules.Select(r => X("rules", X("capability", X("namespace", r.Namespace), X("id", r.Id)), X("value", r.Value))));
+
+    static XElement VendorXml(string name, XElement v) => X(name, X("vendorUuid", (string)v.Attribute("uuid")), X("namespace", (string)v.Attribute("namespace")));
+
+    static IEnumerable<XElement> PerCategory(string name, IEnumerable<XElement> vendors) => vendors
+        .SelectMany(v => v.Elements("capability"), (v, c) => (ns: (string)v.Attribute("namespace"), c))
+        .GroupBy(x => (string)x.c.Attribute("category"))
+        .Select(g => X(name, X("category", g.Key), g.Select(x => X("capability", X("namespace", x.ns), X("id", (string)x.c.Attribute("id"))))));
+
+    static string Str(XElement e, string name) => (string)e?.Element(P + name);
+    static string IdOf(XElement e) => Str(e, "uniqueId");
+    static XElement Id(string name, string id) => X(name, X("uniqueId", id));
+    static XElement Text(string name, string value) => value == null ? null : X(name, value);
     static XElement X(string name, params object[] content) => new(P + name, content);
     static XElement Ref(string name, string type, string value) => X(name, new XAttribute("type", type), value);
 }

@@ -20,6 +20,12 @@ public abstract class Rig : IDisposable {
         client = new PbmPortTypeClient(new BasicHttpBinding(), new EndpointAddress(url));
     }
 
+    protected PbmServiceInstanceContent Content => client.PbmRetrieveServiceContent(ServiceInstance);
+
+    protected static PbmProfileId Id(string id) => new() { uniqueId = id };
+
+    protected static PbmCapabilityRule Rule(string ns, string id, string value) => new() { capability = new() { @namespace = ns, id = id }, value = value };
+
     public void Dispose() {
         client.Abort();
         server.Stop();
