@@ -16,6 +16,8 @@ public class PbmServer {
     readonly Dictionary<string, (string reference, Func<XElement, object> answer)> calls = new();
     readonly XElement inventory;
     readonly Dictionary<string, Profile> profiles;
+    readonly Dictionary<string, List<Rule>> offers;
+    readonly Dictionary<string, XElement> lastCompliance = new(), lastRollup = new();
 
     record Rule(string Namespace, string Id, string Value);
 
@@ -34,6 +36,7 @@ public class PbmServer {
     public PbmServer(string url, string inventoryPath = null) {
         inventory = XElement.Load(inventoryPath ?? Path.Combine(AppContext.BaseDirectory, "inventory.xml"));
         profiles = inventory.Elements("profile").Select(ProfileOf).ToDictionary(p => p.Id);
+        offers = inventory.Elements("datastore").ToDictionary(d => (string)d.Attribute("id"), d => d.Elements("offer").Select(RuleOf).ToList());
         Answer(ServiceInstance, "PbmRetrieveServiceContent", _ => X("returnval",
             Ref("profileManager", "PbmProfileProfileManager", Profiles), Ref("complianceManager", "PbmComplianceManager", Compliance),
             Ref("placementSolver", "PbmPlacementSolver", Placement), Ref("replicationManager", "PbmReplicationManager", Replication)));
@@ -77,6 +80,30 @@ public class PbmServer {
                 .Select(v => X("returnval", VendorXml("vendorInfo", v), Text("lineOfService", (string)v.Attribute("lineOfService")),
                     PerCategory("capabilityMetadataPerCategory", new[] { v })));
         });
+
+        Answer(Placement, "PbmQueryMatchingHub", call => Matching(call, Find(IdOf(call.Element(P + "profile"))).Rules));
+        Answer(Placement, "PbmQueryMatchingHubWithSpec", call => Matching(call, WireRules(call.Element(P + "createSpec"))));
+        Answer(Placement, "PbmCheckCompatibility", call => Compatibility(call, Find(IdOf(call.Element(P + "profile"))).Rules));
+        Answer(Placement, "PbmCheckCompatibilityWithSpec", call => Compatibility(call, WireRules(call.Element(P + "profileSpec"))));
+        Answer(Placement, "PbmCheckRequirements", call => {
+            var named = call.Elements(P + "placementSubjectRequirement").Select(r => IdOf(r.Element(P + "profile"))).ToList();
+            if (named.Count == 0) named.Add(Associated(Str(call.Element(P + "placementSubjectRef"), "key")));
+            return Compatibility(call, named.Where(id => id != null).SelectMany(id => Find(id).Rules).ToList());
+        });
+
+        Answer(Compliance, "PbmCheckCompliance", call => {
+            var profile = IdOf(call.Element(P + "profile"));
+            return call.Elements(P + "entities").Select(e => lastCompliance[Str(e, "key")] = ComplianceXml("returnval", e, profile)).ToList();
+        });
+        Answer(Compliance, "PbmFetchComplianceResult", call => call.Elements(P + "entities").Select(e => Kept(lastCompliance, e, "complianceStatus")));
+        Answer(Compliance, "PbmCheckRollupCompliance", call => call.Elements(P + "entity").Select(e => {
+            var result = ComplianceXml("result", e, null);
+            return lastRollup[Str(e, "key")] = X("returnval", X("entity", e.Elements()), X("overallComplianceStatus", Str(result, "complianceStatus")), result);
+        }).ToList());
+        Answer(Compliance, "PbmFetchRollupComplianceResult", call => call.Elements(P + "entity").Select(e => Kept(lastRollup, e, "overallComplianceStatus")));
+        Answer(Compliance, "PbmQueryByRollupComplianceStatus", call => inventory.Elements("vm").Select(vm => (string)vm.Attribute("key"))
+            .Where(key => Status(key, Associated(key)) == Str(call, "status")).Select(key => X("returnval", X("objectType", "virtualMachine"), X("key", key))));
+
         listener.Prefixes.Add(url);
         listener.Start();
         _ = Serve();
@@ -113,6 +140,45 @@ public class PbmServer {
             .Save(context.Response.OutputStream);
         context.Response.Close();
     }
+
+
+    // The matching rule: the reasons why a datastore doesn't satisfy the rules, none where it offers
+    // every rule's capability with the value the rule asks for. An unknown datastore satisfies nothing.
+    IEnumerable<string> Misses(string datastore, List<Rule> rules) => !offers.TryGetValue(datastore ?? "", out var offered)
+        ? new[] { $"datastore {datastore} is unknown" }
+        : rules.Where(r => !offered.Contains(r)).Select(r => $"{datastore} does not offer {r.Namespace}/{r.Id} = {r.Value}");
+
+    bool Satisfies(string datastore, List<Rule> rules) => !Misses(datastore, rules).Any();
+
+    // The hubs a call names, or every datastore where it names none.
+    IEnumerable<XElement> Hubs(XElement call) {
+        var given = call.Elements(P + "hubsToSearch").ToList();
+        return given.Count > 0 ? given : offers.Keys.Select(id => X("hub", X("hubType", "Datastore"), X("hubId", id)));
+    }
+
+    IEnumerable<XElement> Matching(XElement call, List<Rule> rules) =>
+        Hubs(call).Where(h => Satisfies(Str(h, "hubId"), rules)).Select(h => X("returnval", h.Elements()));
+
+    IEnumerable<XElement> Compatibility(XElement call, List<Rule> rules) =>
+        Hubs(call).Select(h => X("returnval", X("hub", h.Elements()), Misses(Str(h, "hubId"), rules).Select(m => X("reason", m))));
+
+    XElement Vm(string key) => inventory.Elements("vm").FirstOrDefault(vm => (string)vm.Attribute("key") == key);
+
+    string Associated(string key) => (string)Vm(key)?.Attribute("profile");
+
+    string Status(string key, string profile) => Vm(key) is not { } vm ? "unknown" : profile == null ? "notApplicable"
+        : Satisfies((string)vm.Attribute("datastore"), Find(profile).Rules) ? "compliant" : "nonCompliant";
+
+    // An entity's compliance against the profile given, or the one it is associated with.
+    XElement ComplianceXml(string name, XElement entity, string profile) {
+        var key = Str(entity, "key");
+        profile ??= Associated(key);
+        return X(name, X("entity", entity.Elements()), profile == null ? null : Id("profile", profile),
+            X("complianceStatus", Status(key, profile)), X("checkTime", DateTime.UtcNow));
+    }
+
+    static XElement Kept(Dictionary<string, XElement> kept, XElement entity, string status) =>
+        kept.TryGetValue(Str(entity, "key"), out var result) ? result : X("returnval", X("entity", entity.Elements()), X(status, "unknown"));
 
     Profile Find(string id) => profiles.TryGetValue(id ?? "", out var profile) ? profile : throw new Exception($"profile {id} is unknown");
 
