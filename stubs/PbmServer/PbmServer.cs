@@ -17,6 +17,7 @@ public class PbmServer {
     readonly XElement inventory;
     readonly Dictionary<string, Profile> profiles;
     readonly Dictionary<string, List<Rule>> offers;
+    readonly Dictionary<string, string> defaults;
     readonly Dictionary<string, XElement> lastCompliance = new(), lastRollup = new();
 
     record Rule(string Namespace, string Id, string Value);
@@ -37,6 +38,7 @@ public class PbmServer {
         inventory = XElement.Load(inventoryPath ?? Path.Combine(AppContext.BaseDirectory, "inventory.xml"));
         profiles = inventory.Elements("profile").Select(ProfileOf).ToDictionary(p => p.Id);
         offers = inventory.Elements("datastore").ToDictionary(d => (string)d.Attribute("id"), d => d.Elements("offer").Select(RuleOf).ToList());
+        defaults = inventory.Elements("datastore").ToDictionary(d => (string)d.Attribute("id"), d => (string)d.Attribute("default"));
         Answer(ServiceInstance, "PbmRetrieveServiceContent", _ => X("returnval",
             Ref("profileManager", "PbmProfileProfileManager", Profiles), Ref("complianceManager", "PbmComplianceManager", Compliance),
             Ref("placementSolver", "PbmPlacementSolver", Placement), Ref("replicationManager", "PbmReplicationManager", Replication)));
@@ -102,7 +104,55 @@ public class PbmServer {
         }).ToList());
         Answer(Compliance, "PbmFetchRollupComplianceResult", call => call.Elements(P + "entity").Select(e => Kept(lastRollup, e, "overallComplianceStatus")));
         Answer(Compliance, "PbmQueryByRollupComplianceStatus", call => inventory.Elements("vm").Select(vm => (string)vm.Attribute("key"))
-            .Where(key => Status(key, Associated(key)) == Str(call, "status")).Select(key => X("returnval", X("objectType", "virtualMachine"), X("key", key))));
+            .Where(key => Status(key, Associated(key)) == Str(call, "status")).Select(key => VmRef("returnval", key)));
+
+        Answer(Profiles, "PbmQueryAssociatedProfiles", call => call.Elements(P + "entities").Select(e =>
+            X("returnval", X("entity", e.Elements()), Associated(Str(e, "key")) is { } id ? Id("profileId", id) : null)));
+        Answer(Profiles, "PbmQueryAssociatedProfile", call => Associated(Str(call.Element(P + "entity"), "key")) is { } id ? Id("returnval", id) : null);
+        Answer(Profiles, "PbmQueryAssociatedEntity", call => inventory.Elements("vm")
+            .Where(vm => (string)vm.Attribute("profile") == IdOf(call.Element(P + "profile")) && Str(call, "entityType") is null or "virtualMachine")
+            .Select(vm => VmRef("returnval", (string)vm.Attribute("key"))));
+        Answer(Profiles, "PbmQueryAssociatedEntities", call => {
+            var ids = call.Elements(P + "profiles").Select(IdOf).ToList();
+            return inventory.Elements("vm").Where(vm => ids.Contains((string)vm.Attribute("profile")))
+                .Select(vm => X("returnval", VmRef("entity", (string)vm.Attribute("key")), Id("profileId", (string)vm.Attribute("profile"))));
+        });
+
+        Answer(Profiles, "PbmQueryDefaultRequirementProfile", call =>
+            defaults.GetValueOrDefault(Str(call.Element(P + "hub"), "hubId") ?? "") is { } id ? Id("returnval", id) : null);
+        Answer(Profiles, "PbmAssignDefaultRequirementProfile", call => {
+            var id = Find(IdOf(call.Element(P + "profile"))).Id;
+            foreach (var hub in call.Elements(P + "datastores").Select(h => Str(h, "hubId")).Where(defaults.ContainsKey)) defaults[hub] = id;
+            return null;
+        });
+        Answer(Profiles, "PbmResetDefaultRequirementProfile", call => {
+            foreach (var ds in defaults.Where(d => d.Value == IdOf(call.Element(P + "profile"))).Select(d => d.Key).ToList())
+                defaults[ds] = (string)Datastore(ds).Attribute("default");
+            return null;
+        });
+        Answer(Profiles, "PbmFindApplicableDefaultProfile", call => {
+            var datastores = call.Elements(P + "datastores").Select(h => Str(h, "hubId")).ToList();
+            return profiles.Values.Where(p => datastores.All(ds => Satisfies(ds, p.Rules))).Select(p => ProfileXml("returnval", p));
+        });
+        Answer(Profiles, "PbmQueryDefaultRequirementProfiles", call => call.Elements(P + "datastores")
+            .GroupBy(h => defaults.GetValueOrDefault(Str(h, "hubId") ?? ""))
+            .Select(g => X("returnval", g.Select(h => X("datastores", h.Elements())), g.Key == null ? null : ProfileXml("defaultProfile", Find(g.Key)))));
+        Answer(Profiles, "PbmResetVSanDefaultProfile", call => {
+            var original = ProfileOf(inventory.Elements("profile").First(p => (string)p.Attribute("vsanDefault") == "true"));
+            profiles[original.Id] = original;
+            return null;
+        });
+
+        Answer(Profiles, "PbmQuerySpaceStatsForStorageContainer", call => {
+            var key = Str(call.Element(P + "datastore"), "key");
+            var ds = Datastore(key) ?? throw new Exception($"datastore {key} is unknown");
+            long total = (long)ds.Attribute("totalMB"), free = (long)ds.Attribute("freeMB");
+            return call.Elements(P + "capabilityProfileId").Select(IdOf).DefaultIfEmpty(null).Select(id =>
+                X("returnval", Text("profileId", id), X("totalSpaceMB", total), X("freeSpaceMB", free), X("usedSpaceMB", total - free)));
+        });
+
+        Answer(Replication, "PbmQueryReplicationGroups", call => call.Elements(P + "entities").Select(e => X("returnval", X("entity", e.Elements()),
+            (string)Vm(Str(e, "key"))?.Attribute("replicationGroup") is { } group ? X("replicationGroupId", group) : X("reason", $"{Str(e, "key")} is in no replication group"))));
 
         listener.Prefixes.Add(url);
         listener.Start();
@@ -164,6 +214,8 @@ public class PbmServer {
 
     XElement Vm(string key) => inventory.Elements("vm").FirstOrDefault(vm => (string)vm.Attribute("key") == key);
 
+    XElement Datastore(string id) => inventory.Elements("datastore").FirstOrDefault(d => (string)d.Attribute("id") == id);
+
     string Associated(string key) => (string)Vm(key)?.Attribute("profile");
 
     string Status(string key, string profile) => Vm(key) is not { } vm ? "unknown" : profile == null ? "notApplicable"
@@ -209,6 +261,7 @@ public class PbmServer {
 
     static string Str(XElement e, string name) => (string)e?.Element(P + name);
     static string IdOf(XElement e) => Str(e, "uniqueId");
+    static XElement VmRef(string name, string key) => X(name, X("objectType", "virtualMachine"), X("key", key));
     static XElement Id(string name, string id) => X(name, X("uniqueId", id));
     static XElement Text(string name, string value) => value == null ? null : X(name, value);
     static XElement X(string name, params object[] content) => new(P + name, content);
