@@ -191,7 +191,6 @@ public class PbmServer {
         context.Response.Close();
     }
 
-
     // The matching rule: the reasons why a datastore doesn't satisfy the rules, none where it offers
     // every rule's capability with the value the rule asks for. An unknown datastore satisfies nothing.
     IEnumerable<string> Misses(string datastore, List<Rule> rules) => !offers.TryGetValue(datastore ?? "", out var offered)
