@@ -4,8 +4,6 @@ using Xunit;
 public class AssociationDefaultSpaceReplicationTests : Rig {
     static readonly PbmProfileId Gold = Id("profile-gold"), Bronze = Id("profile-bronze");
 
-    static PbmPlacementHub Hub(string id) => new() { hubType = "Datastore", hubId = id };
-
     static PbmServerObjectRef Entity(string type, string key) => new() { objectType = type, key = key };
 
     [Fact]

@@ -4,8 +4,6 @@ using Xunit;
 public class PlacementComplianceTests : Rig {
     static readonly PbmProfileId Gold = Id("profile-gold");
 
-    static PbmPlacementHub Hub(string id) => new() { hubType = "Datastore", hubId = id };
-
     static PbmServerObjectRef Vm(string key) => new() { objectType = "virtualMachine", key = key };
 
     static string Fails(PbmPlacementCompatibilityResult r) => $"{r.hub.hubId}:{r.reason?.Length ?? 0}";

@@ -24,6 +24,8 @@ public abstract class Rig : IDisposable {
 
     protected static PbmProfileId Id(string id) => new() { uniqueId = id };
 
+    protected static PbmPlacementHub Hub(string id) => new() { hubType = "Datastore", hubId = id };
+
     protected static PbmCapabilityRule Rule(string ns, string id, string value) => new() { capability = new() { @namespace = ns, id = id }, value = value };
 
     public void Dispose() {
