@@ -695,7 +695,7 @@ public class PbmPortTypeClient : System.ServiceModel.ClientBase<PbmPortType>, Pb
         inValue._this = _this;
         inValue.profile = profile;
         inValue.datastores = datastores;
-        PbmAssignDefaultRequirementProfileResponse retVal = ((PbmPortType)(this)).PbmAssignDefaultRequirementProfile(inValue);
+        ((PbmPortType)(this)).PbmAssignDefaultRequirementProfile(inValue);
     }
     
     /// <remarks/>
